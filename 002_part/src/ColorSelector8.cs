@@ -1,0 +1,153 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Applies one of sixteen preset colours to the material of the assigned vehicle and stores the
+/// chosen code under the key "colorsave8", so the colour is restored in a later session.
+/// </summary>
+public class ColorSelector8 : MonoBehaviour
+{
+	public GameObject vehicle08;
+	/// <summary>
+	/// Holds the colour code from 1 to 16, matching the order of the button methods below. A value
+	/// of 0 means nothing has been chosen.
+	/// </summary>
+	public int colorsave8;
+	// Use this for initialization
+	void Start()
+	{
+		// When the key has never been written, GetInt returns 0. No branch matches 0, so the
+		// current material colour stays as it is.
+		colorsave8 = PlayerPrefs.GetInt("colorsave8");
+
+		// Each code here must produce the same colour as the button method with that number, or
+		// the restored colour would differ from the one chosen.
+		if (colorsave8 == 1)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (1.0f, 0.0f, 0.0f, 1.0f);
+		else if (colorsave8 == 2)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 1.0f, 1.0f);
+		else if (colorsave8 == 3)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 0.0f);
+		else if (colorsave8 == 4)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 1.0f, 1.0f);
+		else if (colorsave8 == 5)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.5f, 0.5f, 0.5f, 1.0f);
+		else if (colorsave8 == 6)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 0.0f, 1.0f);
+		else if (colorsave8 == 7)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (1.0f, 0.0f, 1.0f, 1.0f);
+		else if (colorsave8 == 8)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (1.0f, 1.0f, 1.0f, 1.0f);
+		else if (colorsave8 == 9)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(255f, 215f, 0f, 255f);
+		else if (colorsave8 == 10)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(255f, 105f, 180f, 255f);
+		else if (colorsave8 == 11)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(0f, 128f, 128f, 255f);
+		else if (colorsave8 == 12)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(128f, 0f, 128f, 255f);
+		else if (colorsave8 == 13)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(188f, 198f, 204f, 255f);
+		else if (colorsave8 == 14)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(251f, 206f, 177f, 255f);
+		else if (colorsave8 == 15)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(112f, 140f, 152f, 255f);
+		else if (colorsave8 == 16)
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = hexColor(237f, 135f, 45f, 255f);
+	}
+	void Update(){
+		// This runs every frame, so the stored value always reflects the most recent button press.
+		PlayerPrefs.SetInt("colorsave8", colorsave8);
+	}
+	/// <summary>
+	/// Scales 0 to 255 channels into the 0 to 1 range, and the Vector4 converts implicitly to
+	/// Color. For example, (237, 135, 45, 255) becomes (about 0.929, about 0.529, about 0.176, 1).
+	/// </summary>
+	public static Vector4 hexColor(float r, float g, float b, float a) {
+		Vector4 c = new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
+		return c;
+	}
+	public void red1()
+	{
+		// Because this uses sharedMaterial, every object that uses this material changes colour
+		// too.
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(1.0f, 0.0f, 0.0f, 1.0f);
+		// The code is only stored here. Update then writes it to PlayerPrefs.
+		colorsave8 = 1 ;
+	}
+	public void blue2()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 1.0f, 1.0f);
+		colorsave8 = 2 ;
+	}
+	public void black3()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+		colorsave8 = 3 ;
+	}
+	public void cyan4()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 1.0f, 1.0f, 1.0f);
+		colorsave8 = 4 ;
+	}
+	public void gray5()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.5f, 0.5f, 0.5f, 1.0f);
+		colorsave8 = 5 ;
+	}
+	public void green6()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 1.0f, 0.0f, 1.0f);
+		colorsave8 = 6 ;
+	}
+	public void magenta7()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(1.0f, 0.0f, 1.0f, 1.0f);
+		colorsave8 = 7 ;
+	}
+	public void white8()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(1.0f, 1.0f, 1.0f, 1.0f);
+		colorsave8 = 8 ;
+	}
+	public void yellow9()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (255f, 215f, 0f, 255f);
+		colorsave8 = 9 ;
+	}
+	public void pink10()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (255f, 105f, 180f, 255f);
+		colorsave8 = 10 ;
+	}
+	public void teal11()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (0f, 128f, 128f, 255f);
+		colorsave8 = 11 ;
+	}
+	public void purple12()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (128f, 0f, 128f, 255f);
+		colorsave8 = 12 ;
+	}
+	public void silver13()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (188f, 198f, 204f, 255f);
+		colorsave8 = 13 ;
+	}
+	public void apricot14()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (251f, 206f, 177f, 255f);
+		colorsave8 = 14 ;
+	}
+	public void smokegray15()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (112f, 140f, 152f, 255f);
+		colorsave8 = 15 ;
+	}
+	public void orange16()
+	{
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = hexColor (237f, 135f, 45f, 255f);
+		colorsave8 = 16 ;
+	}
+}

@@ -1,0 +1,241 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Each UpgradeHandlerN keeps one slot's rim choice under its own PlayerPrefs key "rimSelN"; the
+/// eight classes differ only in that key, so a copy must change the key too or two slots will share
+/// and overwrite one value.
+/// </summary>
+public class UpgradeHandler2 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        // Kept across scene changes so the choice made in one scene is still held when the next
+        // one loads.
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+         // PlayerPrefs.GetInt returns 0 when the key has never been written, so a first launch
+         // starts on rim 0. Start runs after Awake and only once, even though the object survives
+         // scene loads.
+         rimSel = PlayerPrefs.GetInt("rimSel2");
+    }
+
+    /// <summary>
+    /// Takes any int unchecked; the caller must pass a valid rim index.
+    /// </summary>
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Writing every frame means the stored value always matches rimSel with no separate save
+        // call; PlayerPrefs itself is flushed to disk on a normal quit.
+        PlayerPrefs.SetInt("rimSel2", rimSel);
+
+    }
+}
+
+public class UpgradeHandler3 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel3");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel3", rimSel);
+ 
+    }
+}
+
+public class UpgradeHandler4 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel4");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel4", rimSel);
+
+    }
+}
+
+public class UpgradeHandler5 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel5");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel5", rimSel);
+
+    }
+}
+
+public class UpgradeHandler6 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel6");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel6", rimSel);
+ 
+    }
+}
+
+public class UpgradeHandler7 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel7");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel7", rimSel);
+      
+    }
+}
+
+public class UpgradeHandler8 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel8");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel8", rimSel);
+  
+    }
+}
+
+public class UpgradeHandler9 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel9");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel9", rimSel);
+  
+    }
+}
