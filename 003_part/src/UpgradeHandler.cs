@@ -3,9 +3,37 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Each UpgradeHandlerN keeps one slot's rim choice under its own PlayerPrefs key "rimSelN"; the
-/// eight classes differ only in that key, so a copy must change the key too or two slots will share
+/// ten classes differ only in that key, so a copy must change the key too or two slots will share
 /// and overwrite one value.
 /// </summary>
+public class UpgradeHandler1 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel1");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel1", rimSel);
+
+    }
+}
+
 public class UpgradeHandler2 : MonoBehaviour
 {
 
@@ -237,5 +265,33 @@ public class UpgradeHandler9 : MonoBehaviour
     {
         PlayerPrefs.SetInt("rimSel9", rimSel);
   
+    }
+}
+
+public class UpgradeHandler10 : MonoBehaviour
+{
+
+    public int rimSel;
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+    // Use this for initialization
+    void Start()
+    {
+        rimSel = PlayerPrefs.GetInt("rimSel10");
+    }
+
+    public void selectRim(int a)
+    {
+        rimSel = a;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PlayerPrefs.SetInt("rimSel10", rimSel);
+
     }
 }
