@@ -12,13 +12,11 @@ namespace UnityEngine
                 gameObject.keptOnLoad = true;
         }
 
-        /// <summary>Removes a GameObject from the scene, or a component from its object.</summary>
+        /// <summary>Removes a GameObject from the scene.</summary>
         public static void Destroy(Object obj)
         {
             if (obj is GameObject gameObject)
                 GameObject.scene.Remove(gameObject);
-            else if (obj is Component component)
-                component.gameObject.components.Remove(component);
         }
 
         /// <summary>Every component of type T on the active objects of the scene.</summary>
