@@ -2,7 +2,8 @@
 // as a scene's Inspector would, runs Awake, Start and Update, and presses their buttons.
 //   dotnet run --project example -- ARG...
 //   ARG: Class (put that script in the scene), Class.method or Class.method:N (press that button, then run one
-//   frame), load (load the scene again).
+//   frame), load (load the scene again), drive:SPEED:SLIP:SECONDS (drive every car at that speed and rear right
+//   wheel slip for that many seconds of frames).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -19,7 +20,7 @@ static class Program
 
     static void Main(string[] args)
     {
-        foreach (string arg in args.Where(a => a != "load"))
+        foreach (string arg in args.Where(a => a != "load" && !a.StartsWith("drive:")))
             if (!named.Contains(arg.Split('.')[0]))
                 named.Add(arg.Split('.')[0]);
         Time.deltaTime = 1f / 60f;
@@ -30,6 +31,11 @@ static class Program
             {
                 SceneManager.LoadScene("Garage");
                 BuildScene();
+                continue;
+            }
+            if (arg.StartsWith("drive:"))
+            {
+                Drive(arg.Split(':'));
                 continue;
             }
             string[] parts = arg.Split('.', ':');
@@ -107,6 +113,18 @@ static class Program
         }
     }
 
+    /// <summary>Plays the car physics: every car at that speed, its rear right wheel at that slip, for SECONDS × 60 frames.</summary>
+    static void Drive(string[] parts)
+    {
+        foreach (RCCCarControllerV2 car in Object.FindObjectsOfType<RCCCarControllerV2>())
+        {
+            car.speed = float.Parse(parts[1], CultureInfo.InvariantCulture);
+            car.RearRightWheelCollider.SetGroundHit(new WheelHit { sidewaysSlip = float.Parse(parts[2], CultureInfo.InvariantCulture) });
+        }
+        for (int frame = 0; frame < float.Parse(parts[3], CultureInfo.InvariantCulture) * 60; frame++)
+            Frame();
+    }
+
     static void Frame()
     {
         foreach (GameObject gameObject in Object.FindObjectsOfType<MonoBehaviour>().Select(m => m.gameObject).Distinct().ToArray())
@@ -126,6 +144,8 @@ static class Program
             object value = field.GetValue(script);
             if (value is int || value is float || value is bool)
                 Console.WriteLine("  " + field.Name + " = " + Convert.ToString(value, CultureInfo.InvariantCulture));
+            else if (value is Renderer renderer)
+                Console.WriteLine("  " + field.Name + ": texture " + Array.IndexOf((Texture2D[])script.GetType().GetField("textures").GetValue(script), renderer.sharedMaterial.mainTexture));
             else if (value is Text text)
                 Console.WriteLine("  " + field.Name + " = \"" + text.text + "\"");
             else if (value is GameObject gameObject)
