@@ -40,6 +40,17 @@ public class ChoiceTests
         handler = scene.Add<DataHandler>();
         scene.Start();
         Assert.Equal(4, handler.carSel);
+
+        // Back in the handler's scene, its new copy takes over from the kept one.
+        scene.Load();
+        handler = scene.Add<DataHandler>();
+        scene.Start();
+        handler.selectCar(7);
+        scene.Frame();
+        scene.Load();
+        cars = scene.Add<DataImplementer>();
+        scene.Start();
+        Assert.Equal(new[] { "E36" }, Scene.Active(cars));
     }
 
     [Theory]
@@ -76,6 +87,17 @@ public class ChoiceTests
         handler = scene.Add("UpgradeHandler" + car, "UpgradeHandler");
         scene.Start();
         Assert.Equal(6, Scene.Field<int>(handler, "rimSel"));
+
+        // Back in the handler's scene, its new copy takes over from the kept one.
+        scene.Load();
+        handler = scene.Add("UpgradeHandler" + car, "UpgradeHandler");
+        scene.Start();
+        Scene.Press(handler, "selectRim", 3);
+        scene.Frame();
+        scene.Load();
+        loader = scene.Add("RimsLoader" + car);
+        scene.Start();
+        Assert.Equal(set3, Scene.Active(loader));
     }
 
     [Theory]
@@ -85,18 +107,26 @@ public class ChoiceTests
         using Scene scene = new Scene();
         // The DropLoader object carries Drop1 to Drop10, and the copies that keep it across scene loads keep
         // them all.
-        GameObject dropLoader = scene.Make("DropLoader");
-        for (int copy = 1; copy <= 10; copy++)
-            scene.Add("Drop" + copy, dropLoader);
-        MonoBehaviour drop = (MonoBehaviour)dropLoader.GetComponent(typeof(DataHandler).Assembly.GetType("Drop" + car));
-        scene.Start();
+        MonoBehaviour NewDropLoader()
+        {
+            GameObject dropLoader = scene.Make("DropLoader");
+            for (int copy = 1; copy <= 10; copy++)
+                scene.Add("Drop" + copy, dropLoader);
+            scene.Start();
+            return (MonoBehaviour)dropLoader.GetComponent(typeof(DataHandler).Assembly.GetType("Drop" + car));
+        }
+        MonoBehaviour drop = NewDropLoader();
         string[] wheels = { "On_sol", "On_sag", "Arka_sol", "Arka_sag" };
+        float[] Heights(MonoBehaviour script) =>
+            wheels.Select(w => Scene.Field<GameObject>(script, w).GetComponent<WheelCollider>().suspensionDistance).ToArray();
+        float[] preset1 = null;
         float previous = -1f;
         for (int preset = 1; preset <= 5; preset++)
         {
             Scene.Press(drop, "LoadDrop" + preset);
             scene.Frame();
-            float[] heights = wheels.Select(w => Scene.Field<GameObject>(drop, w).GetComponent<WheelCollider>().suspensionDistance).ToArray();
+            float[] heights = Heights(drop);
+            preset1 ??= heights;
             Assert.Equal(preset, Scene.Field<int>(drop, "dropSelected" + car));
             Assert.True(heights[3] > 0f && heights[3] != previous, "preset " + preset + " sets the rear right wheel");
             previous = heights[3];
@@ -104,8 +134,23 @@ public class ChoiceTests
             scene.Load();
             MonoBehaviour loader = scene.Add("DropLoader" + car);
             scene.Start();
-            Assert.Equal(heights, wheels.Select(w => Scene.Field<GameObject>(loader, w).GetComponent<WheelCollider>().suspensionDistance));
+            Assert.Equal(heights, Heights(loader));
             Assert.Equal(preset, PlayerPrefs.GetInt("DropSelected" + car));
         }
+
+        // The next start restores the saved choice, and back in the garage the new copy takes over from the kept one.
+        float[] preset5 = Heights(drop);
+        scene.Quit();
+        drop = NewDropLoader();
+        Assert.Equal(5, Scene.Field<int>(drop, "dropSelected" + car));
+        Assert.Equal(preset5, Heights(drop));
+        scene.Load();
+        drop = NewDropLoader();
+        Scene.Press(drop, "LoadDrop1");
+        scene.Frame();
+        scene.Load();
+        MonoBehaviour next = scene.Add("DropLoader" + car);
+        scene.Start();
+        Assert.Equal(preset1, Heights(next));
     }
 }

@@ -10,6 +10,8 @@ public class DataHandler : MonoBehaviour
     public int carSel;
     void Awake()
     {
+        foreach (DataHandler other in FindObjectsOfType<DataHandler>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization

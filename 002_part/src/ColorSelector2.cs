@@ -30,7 +30,7 @@ public class ColorSelector2 : MonoBehaviour
 
         else if (colorsave2 == 3)
         {
-            vehicle02.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+            vehicle02.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         }
 
         else if (colorsave2 == 4)
@@ -137,7 +137,7 @@ public class ColorSelector2 : MonoBehaviour
 
     public void black3()
     {
-        vehicle02.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+        vehicle02.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         colorsave2 = 3;
     }
 

@@ -29,7 +29,7 @@ public class ColorSelector3 : MonoBehaviour
 
         else if (colorsave3 == 3)
         {
-            vehicle03.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+            vehicle03.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         }
 
         else if (colorsave3 == 4)
@@ -130,7 +130,7 @@ public class ColorSelector3 : MonoBehaviour
 
     public void black3()
     {
-        vehicle03.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+        vehicle03.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         colorsave3 = 3;
     }
 

@@ -29,7 +29,7 @@ public class ColorSelector4 : MonoBehaviour
 
         else if (colorsave4 == 3)
         {
-            vehicle04.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+            vehicle04.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         }
 
         else if (colorsave4 == 4)
@@ -131,7 +131,7 @@ public class ColorSelector4 : MonoBehaviour
 
     public void black3()
     {
-        vehicle04.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+        vehicle04.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         colorsave4 = 3;
     }
 

@@ -29,7 +29,7 @@ public class ColorSelector5 : MonoBehaviour
 
         else if (colorsave5 == 3)
         {
-            vehicle05.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+            vehicle05.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         }
 
         else if (colorsave5 == 4)
@@ -131,7 +131,7 @@ public class ColorSelector5 : MonoBehaviour
 
     public void black3()
     {
-        vehicle05.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 0f);
+        vehicle05.GetComponent<Renderer>().sharedMaterial.color = new Color(0f, 0f, 0f, 1f);
         colorsave5 = 3;
     }
 

@@ -27,7 +27,7 @@ public class ColorSelector6 : MonoBehaviour
     else if (colorsave6 == 2)
       vehicle06.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 1.0f, 1.0f);
     else if (colorsave6 == 3)
-      vehicle06.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 0.0f);
+      vehicle06.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 1.0f);
     else if (colorsave6 == 4)
       vehicle06.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 1.0f, 1.0f);
     else if (colorsave6 == 5)
@@ -83,7 +83,7 @@ public class ColorSelector6 : MonoBehaviour
   }
   public void black3()
   {
-	vehicle06.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+	vehicle06.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 1.0f);
 	colorsave6 = 3 ;
   }
   public void cyan4()

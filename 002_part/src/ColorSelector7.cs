@@ -27,7 +27,7 @@ public class ColorSelector7 : MonoBehaviour
 		else if (colorsave7 == 2)
 			vehicle07.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 1.0f, 1.0f);
 		else if (colorsave7 == 3)
-			vehicle07.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 0.0f);
+			vehicle07.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 1.0f);
 		else if (colorsave7 == 4)
 			vehicle07.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 1.0f, 1.0f);
 		else if (colorsave7 == 5)
@@ -82,7 +82,7 @@ public class ColorSelector7 : MonoBehaviour
 	}
 	public void black3()
 	{
-		vehicle07.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+		vehicle07.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 1.0f);
 		colorsave7 = 3 ;
 	}
 	public void cyan4()

@@ -27,7 +27,7 @@ public class ColorSelector8 : MonoBehaviour
 		else if (colorsave8 == 2)
 			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 1.0f, 1.0f);
 		else if (colorsave8 == 3)
-			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 0.0f);
+			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 1.0f);
 		else if (colorsave8 == 4)
 			vehicle08.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 1.0f, 1.0f);
 		else if (colorsave8 == 5)
@@ -82,7 +82,7 @@ public class ColorSelector8 : MonoBehaviour
 	}
 	public void black3()
 	{
-		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+		vehicle08.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 1.0f);
 		colorsave8 = 3 ;
 	}
 	public void cyan4()

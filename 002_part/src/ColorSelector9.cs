@@ -27,7 +27,7 @@ public class ColorSelector9 : MonoBehaviour
 		else if (colorsave9 == 2)
 			vehicle09.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 1.0f, 1.0f);
 		else if (colorsave9 == 3)
-			vehicle09.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 0.0f);
+			vehicle09.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 0.0f, 0.0f, 1.0f);
 		else if (colorsave9 == 4)
 			vehicle09.GetComponent<Renderer> ().sharedMaterial.color = new Color (0.0f, 1.0f, 1.0f, 1.0f);
 		else if (colorsave9 == 5)
@@ -82,7 +82,7 @@ public class ColorSelector9 : MonoBehaviour
 	}
 	public void black3()
 	{
-		vehicle09.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+		vehicle09.GetComponent<Renderer>().sharedMaterial.color = new Color(0.0f, 0.0f, 0.0f, 1.0f);
 		colorsave9 = 3 ;
 	}
 	public void cyan4()

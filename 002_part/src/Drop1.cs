@@ -15,9 +15,9 @@ public class Drop1 : MonoBehaviour
 
 	void Start () {
 		
-        // A zero from the Inspector means no preset has been picked. It becomes 1 and the stored
-        // height is not read, so the collider keeps its scene value.
-        if(dropSelected1 == 0)
+        // No preset saved yet means none has been picked. It becomes 1 and the stored height is
+        // not read, so the collider keeps its scene value.
+        if(PlayerPrefs.GetInt("dropSelected1") == 0)
         {
             dropSelected1 = 1;
         }

@@ -13,19 +13,23 @@ public class Drop10 : MonoBehaviour
     public int dropSelected10;
 
     /// <summary>
-    /// This keeps the object alive across scene loads, so Start runs only once and the saved height
-    /// is read back only on the first load.
+    /// This keeps the object alive across scene loads, so Start runs only once per object and the
+    /// saved height is read back only when an object is made.
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop10 other in FindObjectsOfType<Drop10>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // A zero Inspector value is treated as "none chosen": the index is set to 1 and nothing is
+        // No saved index is treated as "none chosen": the index is set to 1 and nothing is
         // restored from PlayerPrefs.
-        if (dropSelected10 == 0)
+        if (PlayerPrefs.GetInt("dropSelected10") == 0)
         {
             dropSelected10 = 1;
         }

@@ -18,14 +18,18 @@ public class Drop2 : MonoBehaviour
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop2 other in FindObjectsOfType<Drop2>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // A zero serialized index skips the restore and becomes preset 1, leaving the scene's own
+        // No saved index skips the restore and becomes preset 1, leaving the scene's own
         // suspension in place.
-        if (dropSelected2 == 0)
+        if (PlayerPrefs.GetInt("dropSelected2") == 0)
         {
             dropSelected2 = 1;
         }

@@ -13,19 +13,23 @@ public class Drop3 : MonoBehaviour
     public int dropSelected3;
 
     /// <summary>
-    /// The object persists across scenes, so the PlayerPrefs restore in Start runs only for its
-    /// first instance.
+    /// The object persists across scenes, so the PlayerPrefs restore in Start runs once per
+    /// instance.
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop3 other in FindObjectsOfType<Drop3>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // An Inspector value of zero means no choice yet. It is set to preset 1 and the saved
-        // height is ignored.
-        if (dropSelected3 == 0)
+        // No saved preset means no choice yet. It is set to preset 1 and the scene's height
+        // stays.
+        if (PlayerPrefs.GetInt("dropSelected3") == 0)
         {
             dropSelected3 = 1;
         }

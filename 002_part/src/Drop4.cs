@@ -17,14 +17,18 @@ public class Drop4 : MonoBehaviour
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop4 other in FindObjectsOfType<Drop4>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // Zero from the Inspector stands for "not chosen": it becomes 1 and PlayerPrefs are not
+        // No saved preset stands for "not chosen": it becomes 1 and the heights are not
         // read.
-        if (dropSelected4 == 0)
+        if (PlayerPrefs.GetInt("dropSelected4") == 0)
         {
             dropSelected4 = 1;
         }

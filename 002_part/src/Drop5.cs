@@ -13,18 +13,22 @@ public class Drop5 : MonoBehaviour
     public int dropSelected5;
 
     /// <summary>
-    /// Persisting across scenes limits the PlayerPrefs restore in Start to the first instance.
+    /// Persisting across scenes limits the PlayerPrefs restore in Start to once per instance.
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop5 other in FindObjectsOfType<Drop5>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // A zero index means nothing was picked: it is set to preset 1 and the saved height is
-        // skipped.
-        if (dropSelected5 == 0)
+        // No saved index means nothing was picked: it is set to preset 1 and the scene's height
+        // stays.
+        if (PlayerPrefs.GetInt("dropSelected5") == 0)
         {
             dropSelected5 = 1;
         }

@@ -17,13 +17,17 @@ public class Drop6 : MonoBehaviour
     /// </summary>
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop6 other in FindObjectsOfType<Drop6>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(this.gameObject);
     }
 
     void Start()
     {
-        // A zero Inspector index becomes preset 1 and leaves the scene's suspension untouched.
-        if (dropSelected6 == 0)
+        // No saved index becomes preset 1 and leaves the scene's suspension untouched.
+        if (PlayerPrefs.GetInt("dropSelected6") == 0)
         {
             dropSelected6 = 1;
         }

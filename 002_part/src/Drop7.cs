@@ -14,6 +14,10 @@ public class Drop7 : MonoBehaviour
 
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop7 other in FindObjectsOfType<Drop7>())
+            if (other != this) Destroy(other.gameObject);
         // Keeps this object alive across scenes, so its Start runs once per lifetime, not once per
         // scene.
         DontDestroyOnLoad(gameObject);
@@ -21,16 +25,16 @@ public class Drop7 : MonoBehaviour
 
     void Start()
     {
-        // Zero is the int default, so a fresh object takes the first branch and sets preset 1
-        // without touching the wheels or reading PlayerPrefs.
-        if (dropSelected7 == 0)
+        // A first run has no saved preset, so it takes the first branch and sets preset 1
+        // without touching the wheels.
+        if (PlayerPrefs.GetInt("dropSelected7") == 0)
         {
             dropSelected7 = 1;
         }
         else
         {
-            // Reached only when dropSelected7 was nonzero before Start, such as a value set in the
-            // Inspector; GetFloat returns 0 when "drop7" was never saved.
+            // Reached when an earlier run saved a preset; GetFloat returns 0 when "drop7" was never
+            // saved.
             On_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop7");
             On_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop7");
             Arka_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop7");

@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Same pattern as Drop7 under the keys "drop8" and "dropSelected8", with its own preset heights.
+/// Same pattern as Drop7 under the keys "drop8" and "dropSelected8", with its own preset heights;
+/// the front pair, uneven in preset 1, is stored under "drop8On".
 /// </summary>
 public class Drop8 : MonoBehaviour
 {
@@ -13,13 +14,17 @@ public class Drop8 : MonoBehaviour
 
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop8 other in FindObjectsOfType<Drop8>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     
     void Start()
     {
-        // A zero default means a fresh object skips restoring and starts at preset 1.
-        if (dropSelected8 == 0)
+        // With no saved preset, a first run skips restoring and starts at preset 1.
+        if (PlayerPrefs.GetInt("dropSelected8") == 0)
         {
             dropSelected8 = 1;
         }
@@ -27,8 +32,8 @@ public class Drop8 : MonoBehaviour
         {
             // GetFloat yields 0 for a missing "drop8" key, which would set every wheel's
             // suspension distance to zero.
-            On_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8");
-            On_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8");
+            On_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8On");
+            On_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8On");
             Arka_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8");
             Arka_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop8");
             dropSelected8 = PlayerPrefs.GetInt("dropSelected8");
@@ -37,9 +42,10 @@ public class Drop8 : MonoBehaviour
 
     void Update()
     {
-        // The four writes share one key; only Arka_sag's distance survives each frame.
-        PlayerPrefs.SetFloat("drop8", On_sol.GetComponent<WheelCollider>().suspensionDistance);
-        PlayerPrefs.SetFloat("drop8", On_sag.GetComponent<WheelCollider>().suspensionDistance);
+        // Each pair of writes shares one key; only On_sag's and Arka_sag's distances survive each
+        // frame.
+        PlayerPrefs.SetFloat("drop8On", On_sol.GetComponent<WheelCollider>().suspensionDistance);
+        PlayerPrefs.SetFloat("drop8On", On_sag.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetFloat("drop8", Arka_sol.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetFloat("drop8", Arka_sag.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetInt("dropSelected8", dropSelected8);

@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Same pattern as Drop7 under "drop9" and "dropSelected9", with its own heights.
+/// Same pattern as Drop7 under "drop9" and "dropSelected9", with its own heights; the front pair,
+/// uneven in preset 1, is stored under "drop9On".
 /// </summary>
 public class Drop9 : MonoBehaviour
 {
@@ -13,14 +14,18 @@ public class Drop9 : MonoBehaviour
 
     void Awake()
     {
+        // A copy kept from an earlier visit to this scene gives way to this one, which restores the
+        // saved preset in Start, so only one copy writes it.
+        foreach (Drop9 other in FindObjectsOfType<Drop9>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     
     void Start()
     {
-        // A fresh object has dropSelected9 at zero, so it defaults to preset 1 and leaves the
+        // On a first run no preset is saved, so it defaults to preset 1 and leaves the
         // wheels as they are.
-        if (dropSelected9 == 0)
+        if (PlayerPrefs.GetInt("dropSelected9") == 0)
         {
             dropSelected9 = 1;
         }
@@ -28,8 +33,8 @@ public class Drop9 : MonoBehaviour
         {
             // A missing "drop9" key reads as 0, which would set every wheel's suspension distance
             // to zero.
-            On_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9");
-            On_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9");
+            On_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9On");
+            On_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9On");
             Arka_sol.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9");
             Arka_sag.GetComponent<WheelCollider>().suspensionDistance = PlayerPrefs.GetFloat("drop9");
             dropSelected9 = PlayerPrefs.GetInt("dropSelected9");
@@ -38,9 +43,10 @@ public class Drop9 : MonoBehaviour
 
     void Update()
     {
-        // Each line overwrites "drop9", so the stored value is the last wheel's distance.
-        PlayerPrefs.SetFloat("drop9", On_sol.GetComponent<WheelCollider>().suspensionDistance);
-        PlayerPrefs.SetFloat("drop9", On_sag.GetComponent<WheelCollider>().suspensionDistance);
+        // Each pair overwrites its key ("drop9On", "drop9"), so the stored value is that pair's last
+        // wheel's distance.
+        PlayerPrefs.SetFloat("drop9On", On_sol.GetComponent<WheelCollider>().suspensionDistance);
+        PlayerPrefs.SetFloat("drop9On", On_sag.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetFloat("drop9", Arka_sol.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetFloat("drop9", Arka_sag.GetComponent<WheelCollider>().suspensionDistance);
         PlayerPrefs.SetInt("dropSelected9", dropSelected9);

@@ -12,6 +12,8 @@ public class UpgradeHandler1 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler1 other in FindObjectsOfType<UpgradeHandler1>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -41,15 +43,18 @@ public class UpgradeHandler2 : MonoBehaviour
     void Awake()
     {
         // Kept across scene changes so the choice made in one scene is still held when the next
-        // one loads.
+        // one loads. A copy kept from an earlier visit to this scene gives way to this one, which
+        // reads the saved choice in Start, so a stale copy can't overwrite new choices.
+        foreach (UpgradeHandler2 other in FindObjectsOfType<UpgradeHandler2>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
     void Start()
     {
          // PlayerPrefs.GetInt returns 0 when the key has never been written, so a first launch
-         // starts on rim 0. Start runs after Awake and only once, even though the object survives
-         // scene loads.
+         // starts on rim 0. Start runs after Awake, once per copy; a copy made on a return to this
+         // scene reads back what the one it replaces saved.
          rimSel = PlayerPrefs.GetInt("rimSel2");
     }
 
@@ -78,6 +83,8 @@ public class UpgradeHandler3 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler3 other in FindObjectsOfType<UpgradeHandler3>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -106,6 +113,8 @@ public class UpgradeHandler4 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler4 other in FindObjectsOfType<UpgradeHandler4>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -134,6 +143,8 @@ public class UpgradeHandler5 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler5 other in FindObjectsOfType<UpgradeHandler5>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -162,6 +173,8 @@ public class UpgradeHandler6 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler6 other in FindObjectsOfType<UpgradeHandler6>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -190,6 +203,8 @@ public class UpgradeHandler7 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler7 other in FindObjectsOfType<UpgradeHandler7>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -218,6 +233,8 @@ public class UpgradeHandler8 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler8 other in FindObjectsOfType<UpgradeHandler8>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -246,6 +263,8 @@ public class UpgradeHandler9 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler9 other in FindObjectsOfType<UpgradeHandler9>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
@@ -274,6 +293,8 @@ public class UpgradeHandler10 : MonoBehaviour
     public int rimSel;
     void Awake()
     {
+        foreach (UpgradeHandler10 other in FindObjectsOfType<UpgradeHandler10>())
+            if (other != this) Destroy(other.gameObject);
         DontDestroyOnLoad(gameObject);
     }
     // Use this for initialization
