@@ -38,10 +38,6 @@ public class RimsLoader8 : MonoBehaviour
     public GameObject rim5_c;
     public GameObject rim5_d;
 
-    public RimsLoader8()
-    {
-    }
-
     /// <summary>
     /// Runs once, before this object's first Update. Later changes to rimSel on the handler are not
     /// picked up.
@@ -51,7 +47,7 @@ public class RimsLoader8 : MonoBehaviour
         // Needs an active object named exactly "UpgradeHandler" that carries UpgradeHandler8.
         // GameObject.Find skips inactive objects, and a missing object or component throws here,
         // before any rim changes.
-        this.rimSelected = ((UpgradeHandler8)GameObject.Find("UpgradeHandler").GetComponent(typeof(UpgradeHandler8))).rimSel;
+        this.rimSelected = GameObject.Find("UpgradeHandler").GetComponent<UpgradeHandler8>().rimSel;
         // Each branch turns the chosen set's four wheels on and the other sixteen off, so the
         // result does not depend on what the scene had active. For example, 3 leaves only rim3_a
         // to rim3_d showing.

@@ -37,10 +37,6 @@ public class RimsLoader9 : MonoBehaviour
     public GameObject rim5_c;
     public GameObject rim5_d;
 
-    public RimsLoader9()
-    {
-    }
-
     /// <summary>
     /// Called once, before the first Update. A change to the handler's rimSel after that is not
     /// shown.
@@ -50,7 +46,7 @@ public class RimsLoader9 : MonoBehaviour
         // Requires an active object named exactly "UpgradeHandler" with an UpgradeHandler9 on it.
         // GameObject.Find ignores inactive objects, and a missing object or component throws here
         // with no rim changed yet.
-        this.rimSelected = ((UpgradeHandler9)GameObject.Find("UpgradeHandler").GetComponent(typeof(UpgradeHandler9))).rimSel;
+        this.rimSelected = GameObject.Find("UpgradeHandler").GetComponent<UpgradeHandler9>().rimSel;
         // The chosen set's four wheels go on and the other sixteen go off, so the starting scene
         // state does not matter. For example, 5 leaves only rim5_a to rim5_d visible.
         if (this.rimSelected == 1)

@@ -42,13 +42,6 @@ public class UpgradeImplementer1 : MonoBehaviour
     public GameObject rim5_d;
 
     /// <summary>
-    /// Unity creates this component itself, so setup belongs in Awake and Start, not here.
-    /// </summary>
-    public UpgradeImplementer1()
-    {
-    }
-
-    /// <summary>
     /// Awake runs when the object becomes active even if this component is disabled. The saved rims
     /// are applied then too, while Start and Update, and so the saving, need the component enabled.
     /// </summary>
@@ -195,7 +188,7 @@ public class UpgradeImplementer1 : MonoBehaviour
         // line throws. In that case rimSelected and the rims keep what Awake set. If rimSel is
         // outside 1 to 5, no branch runs and the Awake rims stay shown, but rimSelected now holds
         // rimSel, and Update stores it under "rimSelected1".
-        this.rimSelected = ((UpgradeHandler1)GameObject.Find("UpgradeHandler").GetComponent(typeof(UpgradeHandler1))).rimSel;
+        this.rimSelected = GameObject.Find("UpgradeHandler").GetComponent<UpgradeHandler1>().rimSel;
         if (this.rimSelected == 1)
         {
             this.rim1_a.SetActive(true);

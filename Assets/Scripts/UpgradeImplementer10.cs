@@ -42,13 +42,6 @@ public class UpgradeImplementer10 : MonoBehaviour
     public GameObject rim5_d;
 
     /// <summary>
-    /// Unity constructs this component itself, so initialisation goes in Awake and Start, not here.
-    /// </summary>
-    public UpgradeImplementer10()
-    {
-    }
-
-    /// <summary>
     /// Called when the object becomes active, even with this component disabled. The saved rims are
     /// shown then as well, but Start and Update, and with them the saving, need the component
     /// enabled.
@@ -195,7 +188,7 @@ public class UpgradeImplementer10 : MonoBehaviour
         // this line throws. rimSelected and the rims then keep the Awake result. If rimSel is
         // outside 1 to 5, no branch matches and the Awake rims remain, but rimSelected now holds
         // rimSel, and Update saves it under "rimSelected10".
-        this.rimSelected = ((UpgradeHandler10)GameObject.Find("UpgradeHandler").GetComponent(typeof(UpgradeHandler10))).rimSel;
+        this.rimSelected = GameObject.Find("UpgradeHandler").GetComponent<UpgradeHandler10>().rimSel;
         if (this.rimSelected == 1)
         {
             this.rim1_a.SetActive(true);
