@@ -109,8 +109,7 @@ public class ColorSelector5 : MonoBehaviour
     /// </summary>
     public static Vector4 hexColor(float r, float g, float b, float a)
     {
-        Vector4 f = new Vector4(r / 255, g / 255, b / 255, a / 255);
-        return f;
+        return new Vector4(r / 255, g / 255, b / 255, a / 255);
     }
 
     /// <summary>

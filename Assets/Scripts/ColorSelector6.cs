@@ -65,8 +65,7 @@ public class ColorSelector6 : MonoBehaviour
   /// Color. For example, (255, 215, 0, 255) becomes (1, about 0.843, 0, 1).
   /// </summary>
   public static Vector4 hexColor(float r, float g, float b, float a) {
-    Vector4 c = new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
-    return c;
+    return new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
   }
   public void red1()
   {

@@ -64,8 +64,7 @@ public class ColorSelector7 : MonoBehaviour
 	/// Color. For example, (0, 128, 128, 255) becomes (0, about 0.502, about 0.502, 1).
 	/// </summary>
 	public static Vector4 hexColor(float r, float g, float b, float a) {
-		Vector4 c = new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
-		return c;
+		return new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
 	}
 	public void red1()
 	{

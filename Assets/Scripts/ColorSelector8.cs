@@ -64,8 +64,7 @@ public class ColorSelector8 : MonoBehaviour
 	/// Color. For example, (237, 135, 45, 255) becomes (about 0.929, about 0.529, about 0.176, 1).
 	/// </summary>
 	public static Vector4 hexColor(float r, float g, float b, float a) {
-		Vector4 c = new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
-		return c;
+		return new Vector4 (r / 255f, g / 255f, b / 255f, a / 255f);
 	}
 	public void red1()
 	{
