@@ -20,9 +20,9 @@ public class DataHandler : MonoBehaviour
         carSel = PlayerPrefs.GetInt("carSel");
     }
 
-    public void selectCar(int a)
+    public void selectCar(int car)
     {
-        carSel = a;
+        carSel = car;
 
     }
 

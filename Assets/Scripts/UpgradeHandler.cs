@@ -22,9 +22,9 @@ public class UpgradeHandler1 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel1");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -61,9 +61,9 @@ public class UpgradeHandler2 : MonoBehaviour
     /// <summary>
     /// Takes any int unchecked; the caller must pass a valid rim index.
     /// </summary>
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -93,9 +93,9 @@ public class UpgradeHandler3 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel3");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -123,9 +123,9 @@ public class UpgradeHandler4 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel4");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -153,9 +153,9 @@ public class UpgradeHandler5 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel5");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -183,9 +183,9 @@ public class UpgradeHandler6 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel6");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -213,9 +213,9 @@ public class UpgradeHandler7 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel7");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -243,9 +243,9 @@ public class UpgradeHandler8 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel8");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -273,9 +273,9 @@ public class UpgradeHandler9 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel9");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 
@@ -303,9 +303,9 @@ public class UpgradeHandler10 : MonoBehaviour
         rimSel = PlayerPrefs.GetInt("rimSel10");
     }
 
-    public void selectRim(int a)
+    public void selectRim(int rim)
     {
-        rimSel = a;
+        rimSel = rim;
 
     }
 

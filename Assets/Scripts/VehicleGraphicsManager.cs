@@ -61,10 +61,10 @@ public class VehicleGraphicsManager : MonoBehaviour
         Debug.Log("ChosenColor = Alpine");
 	}
 	
-	public void ChangeTexture(int colors)
+	public void ChangeTexture(int textureIndex)
 	{
         // Check if the index is within bounds to avoid errors
-        if (colors >= textures.Length)
+        if (textureIndex >= textures.Length)
             return;
 
         // This changes sharedMaterial, not a per-renderer copy. Every renderer using that material
@@ -72,7 +72,7 @@ public class VehicleGraphicsManager : MonoBehaviour
         Renderer vehicleRenderer = vehicle01.GetComponent<Renderer>();
 
         // Change the material's main texture
-        vehicleRenderer.sharedMaterial.mainTexture = textures[colors];
+        vehicleRenderer.sharedMaterial.mainTexture = textures[textureIndex];
     }
 
 }
